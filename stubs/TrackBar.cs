@@ -1,0 +1,9 @@
+// Stand-in for the outside Dotnetrix TrackBar control that RegulationForm's designer names; no
+// package registry serves it. It is the plain Windows Forms TrackBar under that name, which has
+// every member RegulationForm uses (Value, Maximum, Orientation, TickFrequency, Scroll, MouseUp).
+namespace TrackBar.Dotnetrix.Controls
+{
+    public class TrackBar : System.Windows.Forms.TrackBar
+    {
+    }
+}
