@@ -579,6 +579,10 @@ namespace RalneNix
             schedule.TabPage.ToolTipText = isSomeDaySelected ? "" : languageClass.getIncompleteSettingsNotSetDayText(language);
             if (alvotoSettings != null)
                 alvotoSettings.disableOrEnableSendingOrSavingButtons();
+            // The schedule's and the group's tab titles are drawn in the error colour from the tips.
+            for (Control parent = schedule.TabPage.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabControl)
+                    parent.Invalidate();
         }
 
         #endregion
