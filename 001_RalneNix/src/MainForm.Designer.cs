@@ -272,11 +272,11 @@ namespace RalneNix
             this.mainbackPanelCustom.BorderColor = System.Drawing.Color.Black;
             this.mainbackPanelCustom.CenterPoint_X = 50;
             this.mainbackPanelCustom.CenterPoint_Y = 50;
-            this.mainbackPanelCustom.Controls.Add(this.czechLanguageRadioButton);
+            this.gradientPanelCustom2.Controls.Add(this.czechLanguageRadioButton);
             this.mainbackPanelCustom.Controls.Add(this.versionLabel);
             this.mainbackPanelCustom.Controls.Add(this.sendingDataLabel);
             this.mainbackPanelCustom.Controls.Add(this.progressBar1);
-            this.mainbackPanelCustom.Controls.Add(this.russianLanguageRadioButton);
+            this.gradientPanelCustom2.Controls.Add(this.russianLanguageRadioButton);
             this.mainbackPanelCustom.Controls.Add(this.textBox1);
             this.mainbackPanelCustom.Controls.Add(this.calendarEventLabel);
             this.mainbackPanelCustom.Controls.Add(this.weekEventLabel);
