@@ -826,6 +826,7 @@ namespace RalneNix
             double averageIntenzity = sumOfIntenzity / minutesInDay;
             averageLabel.Text = languageClass.getAverageLabel(language) + ": " + languageClass.getRow3HeaderText(language) + " " + averageIntenzity.ToString("0.0")
                                 + "   " + languageClass.getRow2HeaderText(language) + " " + (100 - averageIntenzity).ToString("0.0");
+            intervalsDataGridView.Invalidate();
             graphPictureBox.Invalidate();
         }
 
