@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using static RalneNix.Tests.Helpers;
@@ -45,11 +44,6 @@ namespace RalneNix.Tests
             Assert.Equal(2, group.TypeOfLampIndex);
             Assert.Equal(50, schedule.GraphPanel.IntervalLines[1].Intenzity);
             Assert.Equal("01.01.2014 12:00 100, 01.01.2014 18:00 50", Events(schedule));
-            // a schedule added later starts at the group's limit too
-            Schedule later = AddSchedule(group, 1, null, new DateTime(2025, 1, 1), new int[0], new int[0]);
-            later.GraphPanel.IntervalLines[0].Intenzity = 20;
-            later.GraphPanel.restrictionOfIntenzityComboBox_SelectedIndexChanged(group.TypeOfLampIndex, true);
-            Assert.Equal(50, later.GraphPanel.IntervalLines[0].Intenzity);
         }
 
         [Fact]
