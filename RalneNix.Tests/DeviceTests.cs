@@ -22,42 +22,50 @@ namespace RalneNix.Tests
         readonly Languages texts = new Languages(true);
 
         [Fact]
-        public void Settings_sent_to_the_device_come_back_when_read()
+        public void Settings_sent_to_the_device_come_back_when_read_from_the_main_window()
         {
             ALVOTOSettings sent = NewSettings(true);
             sent.HpsPreheatingTime = 8;
             sent.IsUsedDST = false;
+            Group street = AddGroup(sent, 9, 0, "Street");
+            AddSchedule(street, 0, new[] { false, false, false, false, false, false, true }, null, new int[0], new[] { 60 });
             Group park = AddGroup(sent, 4, 1, "Park");
             Schedule week = AddSchedule(park, 0, new[] { true, false, false, false, true, false, false }, null, new[] { 300, 900 }, new[] { 90, 40, 70 });
             Schedule calendar = AddSchedule(park, 2, null, new DateTime(2026, 12, 31), new[] { 600 }, new[] { 100, 20 });
             calendar.Description = "New Year";
-            Group street = AddGroup(sent, 9, 0, "Street");
-            AddSchedule(street, 0, new[] { false, false, false, false, false, false, true }, null, new int[0], new[] { 60 });
-
-            ALVOTOSettings read = NewSettings(true);
             USB usb = new USB(port, 1000);
             Assert.True(usb.Open());
-            try
-            {
-                sent.sendDataToAstrobox(usb);
-                read.readDataFromAstrobox(usb);
-            }
+            try { sent.sendDataToAstrobox(usb); }
             finally { usb.Close(); }
 
-            Assert.Equal(new byte[] { 4, 9 }, read.ListOfGroups.Select(group => group.Id));
-            Assert.Equal(new[] { 1, 0 }, read.ListOfGroups.Select(group => group.TypeOfLampIndex));
-            Assert.Equal(new[] { "Park", "Street" }, read.ListOfGroups.Select(group => group.Description));
-            Assert.Equal(new byte[] { 0, 5, 8 }, new[] { read.LedPreheatingTime, read.MhPreheatingTime, read.HpsPreheatingTime });
-            Assert.False(read.IsUsedDST);
-            Assert.True(read.Is12to12mode);
-            Schedule readWeek = read.ListOfGroups[0].getScheduleFromList(0);
-            Schedule readCalendar = read.ListOfGroups[0].getScheduleFromList(2);
-            Assert.Equal(week.UsedDays, readWeek.UsedDays);
-            Assert.Equal(Events(week), Events(readWeek));
-            Assert.Equal(new DateTime(2026, 12, 31), readCalendar.DateFromCalendar.Date);
-            Assert.Equal(Events(calendar), Events(readCalendar));
-            Assert.Equal(new[] { "S2", "New Year" }, new[] { readCalendar.Name, readCalendar.Description });
-            Assert.Equal("01.01.2014 12:00 60", Events(read.ListOfGroups[1].ListOfSchedules.Single()));
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Set(form, "serialPortName", port);
+                // the main window's buttons are changed only on its own thread, not by the read's worker
+                List<int> buttonThreads = new List<int>();
+                Get<Control>(form, "sendDataToAstroboxButtonCustom").EnabledChanged += delegate { buttonThreads.Add(Thread.CurrentThread.ManagedThreadId); };
+                using (AnswerMessageBoxes(DialogResult.Yes, messages))
+                    Click(form, "readDataFromAstroboxButtonCustom_Click");
+
+                Assert.Equal(new[] { texts.getMessageboxForConfirmationReadingSettings("English"), texts.getReadingDataSuccessfulText("English") }, messages);
+                Assert.All(buttonThreads, thread => Assert.Equal(Thread.CurrentThread.ManagedThreadId, thread));
+                ALVOTOSettings read = Get<ALVOTOSettings>(form, "alvotoSettings");
+                Assert.Equal(new[] { "Group 4", "Group 9" }, Get<TabControl>(form, "mainTabControl").TabPages.Cast<TabPage>().Select(tab => tab.Text));
+                Assert.Equal(new[] { 1, 0 }, read.ListOfGroups.Select(group => group.TypeOfLampIndex));
+                Assert.Equal(new[] { "Park", "Street" }, read.ListOfGroups.Select(group => group.Description));
+                Assert.Equal(new byte[] { 0, 5, 8 }, new[] { read.LedPreheatingTime, read.MhPreheatingTime, read.HpsPreheatingTime });
+                Assert.False(read.IsUsedDST);
+                Assert.True(read.Is12to12mode);
+                Schedule readWeek = read.ListOfGroups[0].getScheduleFromList(0);
+                Schedule readCalendar = read.ListOfGroups[0].getScheduleFromList(2);
+                Assert.Equal(week.UsedDays, readWeek.UsedDays);
+                Assert.Equal(Events(week), Events(readWeek));
+                Assert.Equal(new DateTime(2026, 12, 31), readCalendar.DateFromCalendar.Date);
+                Assert.Equal(Events(calendar), Events(readCalendar));
+                Assert.Equal(new[] { "S2", "New Year" }, new[] { readCalendar.Name, readCalendar.Description });
+                Assert.Equal("01.01.2014 12:00 60", Events(read.ListOfGroups[1].ListOfSchedules.Single()));
+            }
         }
 
         [Fact]

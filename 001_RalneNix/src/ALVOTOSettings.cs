@@ -258,7 +258,10 @@ namespace RalneNix {
         public void disableOrEnableSendingOrSavingButtons() {
             // Send is disabled first and enabled again only when the settings are complete and a
             // controller is connected. Save is enabled in both branches. Calling
-            // isNotCompletedSettings also refreshes the tab tooltips.
+            // isNotCompletedSettings also refreshes the tab tooltips. A read builds its settings
+            // on a worker thread; the buttons belong to the main window's thread, and the read's
+            // click handler refreshes them once the thread has ended.
+            if (sendSettingsButton.InvokeRequired) return;
             sendSettingsButton.Enabled = false;
             if (isNotCompletedSettings()) {
                 saveSettingsButton.Enabled = true;
