@@ -65,6 +65,16 @@ namespace RalneNix.Tests
                 Assert.Equal(Events(calendar), Events(readCalendar));
                 Assert.Equal(new[] { "S2", "New Year" }, new[] { readCalendar.Name, readCalendar.Description });
                 Assert.Equal("01.01.2014 12:00 60", Events(read.ListOfGroups[1].ListOfSchedules.Single()));
+
+                // a device that holds no group leaves nothing to edit or remove
+                Assert.True(usb.Open());
+                try { NewSettings(true).sendDataToAstrobox(usb); }
+                finally { usb.Close(); }
+                using (AnswerMessageBoxes(DialogResult.Yes, messages))
+                    Click(form, "readDataFromAstroboxButtonCustom_Click");
+                Assert.Empty(Get<TabControl>(form, "mainTabControl").TabPages);
+                Assert.False(Get<Control>(form, "editGroupButtonCustom").Enabled);
+                Assert.False(Get<Control>(form, "removeGroupButtonCustom").Enabled);
             }
         }
 

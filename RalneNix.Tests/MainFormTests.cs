@@ -285,6 +285,9 @@ namespace RalneNix.Tests
             Click(form, "newSettingsToolStripMenuItem_Click");
             Assert.Empty(Settings.ListOfGroups);
             Assert.Empty(MainTabs.TabPages);
+            // with no tab, edit and remove have no group to act on
+            Assert.False(Get<ButtonCustom>(form, "editGroupButtonCustom").Enabled);
+            Assert.False(Get<ButtonCustom>(form, "removeGroupButtonCustom").Enabled);
         }
 
         [Fact]

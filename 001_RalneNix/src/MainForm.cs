@@ -391,8 +391,8 @@ namespace RalneNix
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void editGroupButtonCustom_Click(object sender, EventArgs e)
         {
-            // getIdOfGroup needs a selected tab. When no tab is selected, SelectedTab is null and
-            // this call throws before the null check below.
+            // getIdOfGroup needs a selected tab. The button is enabled only while a group, and so a
+            // tab, exists.
             Group groupForEdit = getGroup(getIdOfGroup(mainTabControl.SelectedTab));
 
             if (groupForEdit != null)
@@ -532,6 +532,9 @@ namespace RalneNix
 
             mode00to24ToolStripMenuItem.Enabled = true;
             mode12to12ToolStripMenuItem.Enabled = true;
+            // The new settings have no groups, so edit and remove have nothing to act on.
+            editGroupButtonCustom.Enabled = false;
+            removeGroupButtonCustom.Enabled = false;
         }
 
         /// <summary>
@@ -835,8 +838,11 @@ namespace RalneNix
                                     group.setCheckboxesForDaysAfterLoadingData(indexOfSchedule);
                             }
 
-                            removeGroupButtonCustom.Enabled = true;
-                            editGroupButtonCustom.Enabled = true;
+                            if (alvotoSettings.ListOfGroups.Count > 0)
+                            {
+                                removeGroupButtonCustom.Enabled = true;
+                                editGroupButtonCustom.Enabled = true;
+                            }
 
                             mode12to12ToolStripMenuItem.Checked = alvotoSettings.Is12to12mode;
                             mode00to24ToolStripMenuItem.Enabled = false;
