@@ -118,15 +118,28 @@ namespace RalneNix.Tests
             Assert.Equal(Enumerable.Repeat(texts.getSuccessfulDimmingText("English"), 3), messages);
         }
 
+        /// <summary>
+        /// A pseudo-terminal linked as the port, with socat's second address at its far end.
+        /// </summary>
+        static Process Pty(string link, string farEnd)
+        {
+            Process process = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " " + farEnd) { UseShellExecute = false });
+            for (int i = 0; i < 50 && !File.Exists(link); i++)
+                Thread.Sleep(100);
+            return process;
+        }
+
         [Fact]
         public void Connecting_finds_the_device_and_not_a_port_that_does_not_answer()
         {
-            // a second pseudo-terminal that nothing answers on
-            Process silentPort = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB1 pty,raw,echo=0") { UseShellExecute = false });
+            // two ports that nothing answers on, and between them one that answers the date after
+            // 1.8 s, when the scan has moved on to the next port
+            Process[] otherPorts = {
+                Pty("/dev/ttyUSB1", "pty,raw,echo=0"),
+                Pty("/dev/ttyUSB2", "\"SYSTEM:head -c 2 >/dev/null; for i in 1 2 3 4 5 6 7 8 9; do sleep 0.2; echo; done\""),
+                Pty("/dev/ttyUSB3", "pty,raw,echo=0") };
             try
             {
-                for (int i = 0; i < 50 && !File.Exists("/dev/ttyUSB1"); i++)
-                    Thread.Sleep(100);
                 List<string> foundPorts = new List<string>();
                 using (MainForm form = new MainForm())
                 using (AnswerMessageBoxes(DialogResult.No, messages))
@@ -151,11 +164,28 @@ namespace RalneNix.Tests
                 }
                 Assert.Equal(new[] { port }, foundPorts);
                 Assert.Empty(messages);
+
+                // closing the window during the scan stops it, and no port is chosen
+                CommunicationSetting closed = null;
+                using (MainForm form = new MainForm())
+                using (AnswerMessageBoxes(DialogResult.No, messages))
+                using (OnForm("CommunicationSetting", delegate(Form dialog) { closed = (CommunicationSetting)dialog; dialog.Close(); }))
+                {
+                    form.Show();
+                    Click(form, "connectToAstroboxButtonCustom_Click");
+                    Assert.False(Get<Control>(form, "readDataFromAstroboxButtonCustom").Enabled);
+                }
+                Assert.Equal("", closed.SerialPortName);
+                Assert.False(Get<Control>(closed, "OKbutton").Enabled);
+                Assert.Empty(messages);
             }
             finally
             {
-                silentPort.Kill();
-                File.Delete("/dev/ttyUSB1");
+                foreach (Process otherPort in otherPorts)
+                    if (!otherPort.HasExited)
+                        otherPort.Kill();
+                foreach (string link in new[] { "/dev/ttyUSB1", "/dev/ttyUSB2", "/dev/ttyUSB3" })
+                    File.Delete(link);
             }
         }
     }

@@ -33,6 +33,10 @@ namespace RalneNix
         bool isTesting = false;
         bool isClosedCOMPortsDetecting = false;
         bool isSettingCOMPortToComboBox = false;
+        // The probe whose answer is waited for. A probe that answers after its wait has ended
+        // belongs to an earlier port and reports nothing.
+        Thread testingThread;
+        object testingLock = new object();
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ComboBox serialPortsComboBox;
@@ -60,6 +64,7 @@ namespace RalneNix
             infoMessageForTakingItSeveralMinutesLabel.Text = languageClass.getMessageForThisActionMayTakeSeveralMinutes(language);
 
             cancelButton.Text = languageClass.getCancelButtonText(this.language);
+            this.FormClosing += new FormClosingEventHandler(CommunicationSetting_FormClosing);
 
             // The scan is started from a 10 ms timer rather than from the constructor, so it runs
             // on the first tick once the dialog is shown and pumping messages.
@@ -93,6 +98,16 @@ namespace RalneNix
         }
 
         /// <summary>
+        /// Closing the window by any means stops the scan as Cancel does. Without OK no port is
+        /// chosen.
+        /// </summary>
+        private void CommunicationSetting_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            isClosedCOMPortsDetecting = true;
+            if (serialPortName == null) serialPortName = "";
+        }
+
+        /// <summary>
         /// Probes every port in GetPortNames order on a worker thread, waiting up to 1.5 s each
         /// while pumping messages. Four silent ports take about 6 s. With no ports at all, it goes
         /// straight to the not-found prompt.
@@ -118,7 +133,8 @@ namespace RalneNix
                 this.comPortName = availablePorts[i];
                 detectionOfEcoboxLabel.Text = languageClass.getMessageForDetectionOfDeviceEcoboxOnPort(language, comPortName);
                 isTesting = true;
-                new Thread(testCommunication).Start();
+                testingThread = new Thread(testCommunication);
+                testingThread.Start();
                 DateTime time = DateTime.Now;
                 // Ends when the worker clears isTesting or after 1500 ms. After a timeout, the
                 // port is only counted if isAstrobox is already true.
@@ -131,6 +147,7 @@ namespace RalneNix
                         break;
                     }
                 }
+                lock (testingLock) testingThread = null;
                 if (isAstrobox)
                 {
                     serialPortsComboBox.Items.Add(availablePorts[i]);
@@ -141,7 +158,7 @@ namespace RalneNix
                     break;
                 }
             }
-            // Cancel already closed the dialog, so no status is shown.
+            // Cancel or closing the window already ended the dialog, so no status is shown.
             if (isClosedCOMPortsDetecting)
             {
                 return;
@@ -201,10 +218,12 @@ namespace RalneNix
         /// <summary>
         /// Worker-thread probe. A port counts as the device only if it opens and GetDateTime
         /// returns without throwing. Any exception counts as not found. isTesting is cleared last,
-        /// so the waiting loop sees the final isAstrobox.
+        /// so the waiting loop sees the final isAstrobox; both are left alone once the loop has
+        /// stopped waiting for this probe.
         /// </summary>
         private void testCommunication()
         {
+            bool isFound = false;
             Astrobox.USB astrobox = new Astrobox.USB(comPortName, 1000);
             try
             {
@@ -220,18 +239,25 @@ namespace RalneNix
                     // Closed before reporting, so the port is released before the next probe
                     // starts.
                     astrobox.Close();
-                    this.isAstrobox = dateTimeReceived ? true : false;
+                    isFound = dateTimeReceived ? true : false;
                 }
                 else
                 {
-                    this.isAstrobox = false;
+                    isFound = false;
                 }
             }
             catch (Exception)
             {
-                this.isAstrobox = false;
+                isFound = false;
             }
-            isTesting = false;
+            lock (testingLock)
+            {
+                if (testingThread == Thread.CurrentThread)
+                {
+                    this.isAstrobox = isFound;
+                    isTesting = false;
+                }
+            }
         }
 
         /// <summary>
@@ -250,7 +276,8 @@ namespace RalneNix
             statusLabel.Visible = false;
             this.comPortName = comPortName;
             isTesting = true;
-            new Thread(testCommunication).Start();
+            testingThread = new Thread(testCommunication);
+            testingThread.Start();
             DateTime time = DateTime.Now;
             while (isTesting)
             {
@@ -261,6 +288,7 @@ namespace RalneNix
                     break;
                 }
             }
+            lock (testingLock) testingThread = null;
             if (isAstrobox)
             {
                 progressBar1.Visible = false;
