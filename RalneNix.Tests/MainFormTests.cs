@@ -149,13 +149,20 @@ namespace RalneNix.Tests
             Assert.False(summerDays[0].Enabled);
             Assert.True(summerDays[1].Enabled);
 
+            List<bool> saveEnabledWithoutName = new List<bool>();
             using (OnForm("AddScheduleForm", delegate(Form dialog)
             {
+                Get<TextBox>(dialog, "scheduleNameTextBox").Text = "";
+                Get<RichTextBox>(dialog, "scheduleDescriptionRichTextBox").Text = "Dry";
+                saveEnabledWithoutName.Add(Get<ButtonCustom>(dialog, "saveButtonCustom").Enabled);
+                Call(dialog, "scheduleDescriptionRichTextBox_Leave", null, EventArgs.Empty);
+                saveEnabledWithoutName.Add(Get<ButtonCustom>(dialog, "saveButtonCustom").Enabled);
                 Get<TextBox>(dialog, "scheduleNameTextBox").Text = "Autumn";
                 Get<RichTextBox>(dialog, "scheduleDescriptionRichTextBox").Text = "Rainy";
                 Click(dialog, "saveButton_Click");
             }))
                 Click(group, "editScheduleButton_Click");
+            Assert.Equal(new[] { false, false }, saveEnabledWithoutName);
             Assert.Equal("Autumn", group.ListOfSchedules[1].TabPage.Text);
             Assert.Equal("Rainy", group.ListOfSchedules[1].Description);
 

@@ -363,10 +363,9 @@ namespace RalneNix
 
             if (isActiveEditMode)
             {
-                // An empty name counts as unchanged here, so clearing the name alone never enables
-                // Save from this field.
-                if (schedule.Description.Equals(scheduleDescriptionRichTextBox.Text)
-                    && (scheduleNameTextBox.Text.Length == 0 || scheduleNameTextBox.Text.Equals(schedule.Name))
+                // Save stays off with an empty name, or when name and description are unchanged.
+                if (scheduleNameTextBox.Text.Length == 0
+                    || (schedule.Description.Equals(scheduleDescriptionRichTextBox.Text) && scheduleNameTextBox.Text.Equals(schedule.Name))
                 )
                     saveButtonCustom.Enabled = false;
                 else
@@ -418,10 +417,10 @@ namespace RalneNix
         {
             if (isActiveEditMode == true)
             {
-                // Same rule as on leaving the field: Save stays off when the description matches
-                // and the name is empty or unchanged.
-                if (schedule.Description.Equals(scheduleDescriptionRichTextBox.Text)
-                    && (scheduleNameTextBox.Text.Length == 0 || scheduleNameTextBox.Text.Equals(schedule.Name))
+                // Same rule as on leaving the field: Save stays off when the name is empty, or when
+                // name and description are unchanged.
+                if (scheduleNameTextBox.Text.Length == 0
+                    || (schedule.Description.Equals(scheduleDescriptionRichTextBox.Text) && scheduleNameTextBox.Text.Equals(schedule.Name))
                     )
                     this.saveButtonCustom.Enabled = false;
                 else
