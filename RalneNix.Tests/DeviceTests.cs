@@ -84,8 +84,12 @@ namespace RalneNix.Tests
             DateTime time = new DateTime(2031, 2, 3, 4, 5, 6);
             using (TimeSettingForm setting = new TimeSettingForm(port, "Astrobox", "English", "ALVOTO Programmer", false))
             {
-                Set(setting, "isValueChanged", true);
-                Get<DateTimePicker>(setting, "dateTimePicker").Value = time;
+                // a field stepped with an arrow key keeps its value while the clock ticks on
+                DateTimePicker picker = Get<DateTimePicker>(setting, "dateTimePicker");
+                Call(picker, "OnKeyDown", new KeyEventArgs(Keys.Up));
+                picker.Value = time;
+                for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; Thread.Sleep(10))
+                    Application.DoEvents();
                 using (AnswerMessageBoxes(DialogResult.OK, messages))
                     Click(setting, "setDateTimeButtonCustom_Click");
             }

@@ -1072,6 +1072,7 @@ namespace RalneNix
             TimeSettingForm tsf = new TimeSettingForm(serialPortName, deviceName, language, applicationName, alvotoSettings.IsUsedDST);
             tsf.ShowDialog();
             alvotoSettings.IsUsedDST = tsf.IsUsedDST;
+            tsf.Dispose();
         }
 
         /// <summary>

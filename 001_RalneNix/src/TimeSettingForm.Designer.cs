@@ -13,6 +13,9 @@ namespace RalneNix {
             if(disposing && (components != null)) {
                 components.Dispose();
             }
+            if(disposing) {
+                refreshTimeTimer.Dispose();
+            }
 
             base.Dispose(disposing);
         }
@@ -159,6 +162,7 @@ namespace RalneNix {
             this.dateTimePicker.TabStop = false;
             this.dateTimePicker.DropDown += new System.EventHandler(this.dateTimePicker1_DropDown);
             this.dateTimePicker.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dateTimePicker1_KeyPress);
+            this.dateTimePicker.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker1_KeyDown);
             // 
             // gradientPanelCustom1
             // 

@@ -93,6 +93,15 @@ namespace RalneNix
             isValueChanged = true;
         }
 
+        /// <summary>
+        /// The arrow keys that step a field raise no key press, so a key down counts as an edit
+        /// too.
+        /// </summary>
+        private void dateTimePicker1_KeyDown(object sender, KeyEventArgs e)
+        {
+            isValueChanged = true;
+        }
+
         private void getDateTimeButtonCustom_Click(object sender, EventArgs e)
         {
             // A fresh connection with a 1000 timeout is opened per click and closed after the
