@@ -30,6 +30,10 @@ namespace RalneNix
             {
                 components.Dispose();
             }
+            if (disposing && (myFont != null))
+            {
+                myFont.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -90,15 +94,17 @@ namespace RalneNix
             this.secondColor = secondColor;
             myFont = new Font("Microsoft Sans Serif", 9);
             int num = 0;
+            Graphics graphics = CreateGraphics();
             for (int i = 0; i < this.numberOfLines; i++)
             {
-                SizeF stringSize = CreateGraphics().MeasureString(this.linesOfText[i], myFont);
+                SizeF stringSize = graphics.MeasureString(this.linesOfText[i], myFont);
                 int width = (int)stringSize.Width + 10;
                 if (width > num)
                 {
                     num = width;
                 }
             }
+            graphics.Dispose();
             this.Width = num;
             // 11 px per line matches the row spacing used in OnPaint.
             this.Height = 20 + 11 * numberOfLines;
@@ -114,7 +120,9 @@ namespace RalneNix
             this.Width = 38;
             this.Height = 35;
             isShowingTextPopUp = false;
-            popUpTimer = new Timer();
+            // Held in components, so disposing the pop-up also disposes the timer.
+            components = new System.ComponentModel.Container();
+            popUpTimer = new Timer(components);
             popUpTimer.Interval = 10000;
             popUpTimer.Tick += new EventHandler(popUpTimer_Tick);
             popUpTimer.Start();
@@ -150,12 +158,15 @@ namespace RalneNix
                     // Line i is drawn at y = 5 + 11·i, so the third line sits at 27 px.
                     e.Graphics.DrawString(linesOfText[i], myFont, textBrush, 5, 5 + (i * 11), gs);
                 }
+                textBrush.Dispose();
+                gs.Dispose();
             }
         }
 
         private void popUpTimer_Tick(object sender, EventArgs e)
         {
-            // Disposing the control removes it from its parent, which ends the loading display.
+            // Disposing the control removes it from its parent, which ends the loading display, and
+            // disposes the timer.
             this.Dispose();
         }
     }
