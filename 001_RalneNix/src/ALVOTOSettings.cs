@@ -145,9 +145,10 @@ namespace RalneNix {
                     }
                 }
             }
-            // The count covers only events already present, not the one being added. A separation
-            // line lowers the limit by one; for example, with 300 week events allowed the limit
-            // becomes 299. The labels are updated only when the method returns true.
+            // GraphPanel asks after a power or day change is made, so the count already holds the
+            // new event: the limit may be reached, not passed. A separation line, asked for before
+            // it is added, lowers the limit by one; for example, with 300 week events allowed the
+            // limit becomes 299. The labels are updated only when the method returns true.
             if (numberOfWeekEvents > actualMaxNumberOfWeekEvents) { 
                 return false;
             }
@@ -295,9 +296,9 @@ namespace RalneNix {
         }
         private void saveGroupsWithDecription(String path) {
             try {
-                // Encoding.Default is the system ANSI code page. The plain StreamWriter(path) used
-                // for the other files writes UTF-8.
-                StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
+                // Code page 1250, which the loader reads. The plain StreamWriter(path) used for the
+                // other files writes UTF-8.
+                StreamWriter sw = new StreamWriter(path, false, Encoding.GetEncoding(1250));
                 foreach (Group group in listOfGroups) {
                     sw.WriteLine(group.getGroupNumberAndDescription());
                 }
@@ -357,7 +358,7 @@ namespace RalneNix {
         }
         private void saveSchedulesWithDecription(String path) {
             try {
-                StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
+                StreamWriter sw = new StreamWriter(path, false, Encoding.GetEncoding(1250));
                 foreach (Group group in listOfGroups) {
                     foreach (Schedule schedule in group.ListOfSchedules) {
                         sw.WriteLine(group.Id.ToString("000") + ";" + schedule.Id.ToString("000") + ";" + schedule.Name + ";" + schedule.Description);
@@ -417,8 +418,7 @@ namespace RalneNix {
         }
         public void loadGroupsDescription(String filePath) {
             try {
-                // Descriptions are read as code page 1250. The writers use Encoding.Default, the
-                // system ANSI code page.
+                // Descriptions are read as code page 1250, which the writers use too.
                 String[] lines = File.ReadAllLines(filePath, Encoding.GetEncoding(1250));
                 parseLoadedGroupsDescription(lines);
             }
@@ -730,15 +730,18 @@ namespace RalneNix {
             // Configuration is read first because is12to12mode, taken from it, decides how the
             // event readers below place morning hours. Groups must exist before their descriptions
             // and events are looked up. Schedule descriptions come last because they need the
-            // schedules built from the events.
-            readConfigurationFromAstrobox(usb);
-            readGroupsFromAstrobox(usb);
-            readGroupsDescriptions(usb);
-            readWeekEventsFromAstrobox(usb);
-            readCalendarEventsFromAstrobox(usb);
-            readSchedulesDescriptions(usb);
-            
-            usb.Stop();
+            // schedules built from the events. Stop ends the session also when a step fails.
+            try {
+                readConfigurationFromAstrobox(usb);
+                readGroupsFromAstrobox(usb);
+                readGroupsDescriptions(usb);
+                readWeekEventsFromAstrobox(usb);
+                readCalendarEventsFromAstrobox(usb);
+                readSchedulesDescriptions(usb);
+            }
+            finally {
+                usb.Stop();
+            }
         }
         private void readGroupsFromAstrobox(USB usb) {
             try {

@@ -1004,11 +1004,10 @@ namespace RalneNix
         /// </summary>
         private void closeConnection()
         {
-            // usb is null until the first transfer. The port is opened here and then closed at
-            // once.
+            // usb is null until the first transfer. Closing a port that is already closed does
+            // nothing.
             if (usb != null)
-                if (usb.Open())
-                    usb.Close();
+                usb.Close();
         }
 
         /// <summary>
