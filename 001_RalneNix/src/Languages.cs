@@ -464,9 +464,9 @@ namespace RalneNix
                 case "Russian":
                     return "Удалить"; 
                 case "Czech":
-                    return "Odstrániť";
+                    return "Odstranit";
                 default:
-                    return "Odstránit";
+                    return "Odstrániť";
             }
         }
         public string getIntervalLabelText(string language)
@@ -532,7 +532,7 @@ namespace RalneNix
                 case "Russian":
                     return "Экономия [%]";
                 case "Czech":
-                    return "úspora [min]";
+                    return "úspora [%]";
                 default:
                     return "úspora [%]";
             }
@@ -548,7 +548,7 @@ namespace RalneNix
                 case "Russian":
                     return "мощность [%]";
                 case "Czech":
-                    return "příkon [min]";
+                    return "příkon [%]";
                 default:
                     return "príkon [%]";
             }
@@ -721,8 +721,8 @@ namespace RalneNix
                     text[1] = "neboť byl překročen jejich maximální počet.";
                     return text;
                 default:
-                    text[0] = "Chybne zadany udaj do tabuľky.";
-                    text[1] = "Je možné zadať iba prirodzené čísla.";
+                    text[0] = "Nie je možné nastaviť dĺžku intervalu,";
+                    text[1] = "lebo bol presiahnutý ich maximálny počet.";
                     return text;
             }
         }
@@ -1147,7 +1147,7 @@ namespace RalneNix
                 case "Czech":
                     return "x Zařízení " + deviceName + " nenalezeno na portu " + comPortName.ToString();
                 default:
-                    return "Zariadenie " + deviceName + " nenájdené na porte " + comPortName.ToString();
+                    return "x Zariadenie " + deviceName + " nenájdené na porte " + comPortName.ToString();
             }
         }
         public string getMessageForEcoboxDeviceNotFound(string language)
@@ -1371,7 +1371,7 @@ namespace RalneNix
                 case "Russian":
                     return "Are you sure that you want to remove the selected group?";
                 case "Czech":
-                    return "Ste si istý, že chcete odstrániť zvolenú skupinu?";
+                    return "Opravdu chcete odstranit zvolenou skupinu?";
                 default:
                     return "Ste si istý, že chcete odstrániť zvolenú skupinu?";
             }
@@ -2376,7 +2376,7 @@ namespace RalneNix
                 case "Russian":
                     return "Perform dimming"; 
                 case "Czech":
-                    return "Vykonať reguláciu";
+                    return "Provést regulaci";
                 default:
                     return "Vykonať reguláciu";
             }
@@ -2480,9 +2480,9 @@ namespace RalneNix
                 case "Slovak":
                     return "Nastaviť dátum a čas\nv " + deviceName + "e";
                 case "English":
-                    return "Set date and time\nfrom " + deviceName;
+                    return "Set date and time\nin " + deviceName;
                 case "Russian":
-                    return "Set date and time\nfrom " + deviceName;
+                    return "Set date and time\nin " + deviceName;
                 case "Czech":
                     return "Nastavit dátum a čas\nv " + deviceName + "e";
                 default:
