@@ -1,5 +1,5 @@
 // Stand-in for the controller device on the far end of the serial line; it is not the device's
-// firmware. It answers the protocol that 002_Astrobox/src/USB.cs speaks, on its standard input and
+// firmware. It answers the protocol that Astrobox/src/USB.cs speaks, on its standard input and
 // output (socat joins them to a pseudo-terminal), keeps in memory what the program sends and gives
 // it back, and writes what the lamps were told to standard error.
 using System;
