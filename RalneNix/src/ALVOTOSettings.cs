@@ -237,16 +237,14 @@ namespace RalneNix {
                         group.TabPage.ToolTipText = languageClass.getAtLeastOneScheduleText(language);
                     }
                     else {
-                        bool isCurrentGroupOk = false;
+                        bool isCurrentGroupIncomplete = false;
                         foreach (Schedule schedule in group.ListOfSchedules) {
                             if (!schedule.IsComplete) {
                                 isSomethingIncomplete = true;
-                                // isCurrentGroupOk is set when this group has at least one
-                                // incomplete schedule, and it selects the warning tooltip below.
-                                isCurrentGroupOk = true;
+                                isCurrentGroupIncomplete = true;
                             }
                         }
-                        if (isCurrentGroupOk) group.TabPage.ToolTipText = languageClass.getIncompleteSettingForSomeScheduleText(language);
+                        if (isCurrentGroupIncomplete) group.TabPage.ToolTipText = languageClass.getIncompleteSettingForSomeScheduleText(language);
                         else group.TabPage.ToolTipText = "";
                     }
                 }

@@ -148,7 +148,7 @@ namespace RalneNix
             this.groupIdComboBox.Name = "groupIdComboBox";
             this.groupIdComboBox.Size = new System.Drawing.Size(80, 0x15);
             this.groupIdComboBox.TabIndex = 9;
-            this.groupIdComboBox.SelectedIndexChanged += new EventHandler(this.scheduleIdComboBox_SelectedIndexChanged);
+            this.groupIdComboBox.SelectedIndexChanged += new EventHandler(this.groupIdComboBox_SelectedIndexChanged);
             this.groupIdLabel.BackColor = System.Drawing.Color.Transparent;
             this.groupIdLabel.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0xee);
             this.groupIdLabel.Location = new System.Drawing.Point(6, 0x15);
@@ -233,7 +233,7 @@ namespace RalneNix
             this.languageClass = new Languages(true);
             this.language = language;
             this.applicationName = applicationName;
-            this.groupIdLabel.Text = this.languageClass.getScheduleIdLabelText(this.language);
+            this.groupIdLabel.Text = this.languageClass.getGroupIdLabelText(this.language);
             this.saveButton.Text = this.languageClass.getSaveButtonText(this.language);
             this.cancelButton.Text = this.languageClass.getCancelButtonText(this.language);
             this.groupDescriptionLabel.Text = this.languageClass.getGroupDescriptionText(this.language);
@@ -245,11 +245,11 @@ namespace RalneNix
             this.group = group;
             if (this.group == null)
             {
-                foreach (byte num in this.alvotoSettings.getAvailableGroups())
+                foreach (byte groupId in this.alvotoSettings.getAvailableGroups())
                 {
                     // Free group numbers are zero-padded to three digits, for example 7 becomes
                     // "007". Convert.ToByte in saveButton_Click parses them back.
-                    this.groupIdComboBox.Items.Add(num.ToString("000"));
+                    this.groupIdComboBox.Items.Add(groupId.ToString("000"));
                 }
                 this.Text = this.languageClass.getAddingGroupText(this.language);
             }
@@ -270,7 +270,7 @@ namespace RalneNix
             }
         }
 
-        private void scheduleIdComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void groupIdComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedIndex is -1 while nothing is picked. Once a group is picked, Save stays
             // enabled.

@@ -1425,7 +1425,7 @@ namespace RalneNix
                     return "Editácia popisu skupín";
             }
         }
-        public string getScheduleIdLabelText(string language)
+        public string getGroupIdLabelText(string language)
         {
             switch (language)
             {

@@ -93,19 +93,19 @@ namespace RalneNix
             this.firstColor = firstColor;
             this.secondColor = secondColor;
             myFont = new Font("Microsoft Sans Serif", 9);
-            int num = 0;
+            int maxWidth = 0;
             Graphics graphics = CreateGraphics();
             for (int i = 0; i < this.numberOfLines; i++)
             {
                 SizeF stringSize = graphics.MeasureString(this.linesOfText[i], myFont);
                 int width = (int)stringSize.Width + 10;
-                if (width > num)
+                if (width > maxWidth)
                 {
-                    num = width;
+                    maxWidth = width;
                 }
             }
             graphics.Dispose();
-            this.Width = num;
+            this.Width = maxWidth;
             // 11 px per line matches the row spacing used in OnPaint.
             this.Height = 20 + 11 * numberOfLines;
         }
@@ -151,15 +151,15 @@ namespace RalneNix
 
 
                 Brush textBrush = new SolidBrush(Color.Black);                
-                StringFormat gs = new StringFormat(StringFormatFlags.NoClip);
-                gs.Alignment = StringAlignment.Near;
+                StringFormat stringFormat = new StringFormat(StringFormatFlags.NoClip);
+                stringFormat.Alignment = StringAlignment.Near;
                 for (int i = 0; i < numberOfLines; i++)
                 {
                     // Line i is drawn at y = 5 + 11·i, so the third line sits at 27 px.
-                    e.Graphics.DrawString(linesOfText[i], myFont, textBrush, 5, 5 + (i * 11), gs);
+                    e.Graphics.DrawString(linesOfText[i], myFont, textBrush, 5, 5 + (i * 11), stringFormat);
                 }
                 textBrush.Dispose();
-                gs.Dispose();
+                stringFormat.Dispose();
             }
         }
 
