@@ -263,9 +263,9 @@ namespace Astrobox
             usbWrite((byte)(calendarEvent.DateTime.Year % 100));
             usbWrite((byte)calendarEvent.DateTime.Hour);
             usbWrite((byte)calendarEvent.DateTime.Minute);
-            usbWrite((byte)calendarEvent.GroupAdress);
-            usbWrite((byte)calendarEvent.Power);
-            usbWrite((byte)calendarEvent.ScheduleID);
+            usbWrite(calendarEvent.GroupAdress);
+            usbWrite(calendarEvent.Power);
+            usbWrite(calendarEvent.ScheduleID);
             usbRead();
             usbRead();
         }

@@ -659,7 +659,7 @@ namespace RalneNix {
             try {
                 foreach (Group group in listOfGroups) {
                     // TypeOfLampIndex is cast to byte for the device. On reading, group.Lamp is
-                    // cast back to int.
+                    // taken back as the int index.
                     usb.AddGroup(new Astrobox.Group(group.Id, (byte)group.TypeOfLampIndex));
                     usb.AddGroupDescription(group.getGroupNumberAndDescription());
                 }
@@ -679,9 +679,9 @@ namespace RalneNix {
                         if (schedule.IsUsedParticularDaySchedule) { //Kalendarny rozvrh
                             foreach (Interval _interval in sortedInterval) {
                                 interval = _interval;
-                                // The casts to byte are unchecked, so a group id, intensity or
-                                // schedule id above 255 would wrap rather than fail.
-                                usb.AddCalendarEvent(new CalendarEvent(interval.StartTime, (byte)group.Id, (byte)interval.Intenzity, (byte)schedule.Id));
+                                // The casts to byte are unchecked, so an intensity or schedule
+                                // id above 255 would wrap rather than fail.
+                                usb.AddCalendarEvent(new CalendarEvent(interval.StartTime, group.Id, (byte)interval.Intenzity, (byte)schedule.Id));
                             }
                         }
                         else {  //Denny rozvrh
@@ -689,7 +689,7 @@ namespace RalneNix {
                                 interval = _interval;
                                 // Only Hour and Minute are sent. The 1 Jan or 2 Jan date used for
                                 // sorting in 12-to-12 mode never reaches the controller.
-                                usb.AddWeekEvent(new WeekEvent((byte)interval.StartTime.Hour, (byte)interval.StartTime.Minute, schedule.getWeek(), (byte)group.Id, (byte)interval.Intenzity, (byte)schedule.Id));
+                                usb.AddWeekEvent(new WeekEvent((byte)interval.StartTime.Hour, (byte)interval.StartTime.Minute, schedule.getWeek(), group.Id, (byte)interval.Intenzity, (byte)schedule.Id));
                             }
                         }
                         // The description uses the same layout as SCHEDDES.txt, so the device
@@ -748,7 +748,7 @@ namespace RalneNix {
                 // reaching it.
                 for (byte i = 0; i < groupsCount; i++) {
                     Astrobox.Group group = usb.GetGroup(i);
-                    Group newGroup = new Group(group.Adress, (int)group.Lamp, this, language);
+                    Group newGroup = new Group(group.Adress, group.Lamp, this, language);
                     newGroup.createTabPageForGroup(newGroup.Id.ToString());
                     listOfGroups.Add(newGroup);
                 }
@@ -772,14 +772,14 @@ namespace RalneNix {
                             groupsFromFile[groupIndex].schedules[scheduleIndex].addIntervalForWeek(weekEvent);
                         }
                         else {  //schedule este nemam
-                            ScheduleForGroup scheduleForGroup = new ScheduleForGroup((int)weekEvent.ScheduleID, weekEvent.Week.getDays(), is12to12mode);
+                            ScheduleForGroup scheduleForGroup = new ScheduleForGroup(weekEvent.ScheduleID, weekEvent.Week.getDays(), is12to12mode);
                             scheduleForGroup.addIntervalForWeek(weekEvent);
                             groupsFromFile[groupIndex].schedules.Add(scheduleForGroup);
                         }
                     }
                     else {
                         GroupFromFile groupFromFile = new GroupFromFile(weekEvent.GroupAdress);
-                        ScheduleForGroup scheduleForGroup = new ScheduleForGroup((int)weekEvent.ScheduleID, weekEvent.Week.getDays(), is12to12mode);
+                        ScheduleForGroup scheduleForGroup = new ScheduleForGroup(weekEvent.ScheduleID, weekEvent.Week.getDays(), is12to12mode);
                         scheduleForGroup.addIntervalForWeek(weekEvent);
                         groupFromFile.schedules.Add(scheduleForGroup);
                         groupsFromFile.Add(groupFromFile);
@@ -823,14 +823,14 @@ namespace RalneNix {
                             groupsFromFile[groupIndex].schedules[scheduleIndex].addIntervalForCalendar(calendarEvent);
                         }
                         else {  //schedule este nemam
-                            ScheduleForGroup scheduleForGroup = new ScheduleForGroup((int)calendarEvent.ScheduleID, is12to12mode);
+                            ScheduleForGroup scheduleForGroup = new ScheduleForGroup(calendarEvent.ScheduleID, is12to12mode);
                             scheduleForGroup.addIntervalForCalendar(calendarEvent);
                             groupsFromFile[groupIndex].schedules.Add(scheduleForGroup);
                         }
                     }
                     else {
                         GroupFromFile groupFromFile = new GroupFromFile(calendarEvent.GroupAdress);
-                        ScheduleForGroup scheduleForGroup = new ScheduleForGroup((int)calendarEvent.ScheduleID, is12to12mode);
+                        ScheduleForGroup scheduleForGroup = new ScheduleForGroup(calendarEvent.ScheduleID, is12to12mode);
                         scheduleForGroup.addIntervalForCalendar(calendarEvent);
                         groupFromFile.schedules.Add(scheduleForGroup);
                         groupsFromFile.Add(groupFromFile);
