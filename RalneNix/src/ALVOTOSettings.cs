@@ -302,7 +302,7 @@ namespace RalneNix {
                 }
                 sw.Close();
             }
-            catch (Exception e) {
+            catch (Exception) {
                 throw new Exception(languageClass.getErrorGroupDescriptionSavingText(language)); 
             }
         }
@@ -314,7 +314,7 @@ namespace RalneNix {
                 }
                 sw.Close();
             }
-            catch (Exception e) {
+            catch (Exception) {
                 throw new Exception(languageClass.getErrorGroupsSavingText(language));
             }
         }
@@ -350,7 +350,7 @@ namespace RalneNix {
                 sw_calendarEvents.Close();
                 sw_weekEvents.Close();
             }
-            catch (Exception e) {
+            catch (Exception) {
                 throw new Exception(languageClass.getErrorSchedulesSavingText(language));
             }
         }
@@ -364,7 +364,7 @@ namespace RalneNix {
                 }
                 sw.Close();
             }
-            catch (Exception e) {
+            catch (Exception) {
                 throw new Exception(languageClass.getErrorSchedulesDescriptionSavingText(language));
             }
         }
@@ -379,7 +379,7 @@ namespace RalneNix {
                 sw.WriteLine(this.ledPreheatingTime.ToString() + ";" + this.hpsPreheatingTime.ToString() + ";" + this.mhPreheatingTime.ToString() + ";" + is12Mode + ";" + isDST);
                 sw.Close();
             }
-            catch (Exception e) {
+            catch (Exception) {
                 throw new Exception(languageClass.getErrorConfigurationSavingText(language));
             }
         }
@@ -671,22 +671,19 @@ namespace RalneNix {
         private void sendSchedulesAndSchedulesDescription(USB usb) {
             try { 
                 List<Interval> sortedInterval;
-                Interval interval;
                 foreach (Group group in listOfGroups) {
                     foreach (Schedule schedule in group.ListOfSchedules) {
                         sortedInterval = schedule.GraphPanel.getRealIntervalsForAstrobox();
 
                         if (schedule.IsUsedParticularDaySchedule) { //Kalendarny rozvrh
-                            foreach (Interval _interval in sortedInterval) {
-                                interval = _interval;
+                            foreach (Interval interval in sortedInterval) {
                                 // The casts to byte are unchecked, so an intensity or schedule
                                 // id above 255 would wrap rather than fail.
                                 usb.AddCalendarEvent(new CalendarEvent(interval.StartTime, group.Id, (byte)interval.Intenzity, (byte)schedule.Id));
                             }
                         }
                         else {  //Denny rozvrh
-                            foreach (Interval _interval in sortedInterval) {
-                                interval = _interval;
+                            foreach (Interval interval in sortedInterval) {
                                 // Only Hour and Minute are sent. The 1 Jan or 2 Jan date used for
                                 // sorting in 12-to-12 mode never reaches the controller.
                                 usb.AddWeekEvent(new WeekEvent((byte)interval.StartTime.Hour, (byte)interval.StartTime.Minute, schedule.getWeek(), group.Id, (byte)interval.Intenzity, (byte)schedule.Id));
@@ -872,7 +869,6 @@ namespace RalneNix {
                 String oneLine = "";
                 List<String> groupDescription = new List<string>();
 
-                DateTime begin = DateTime.Now;
                 // The device returns one line per call until the sentinel "ENDOFFILE", which is
                 // not added to the list.
                 while(!oneLine.Equals("ENDOFFILE")){
@@ -891,7 +887,6 @@ namespace RalneNix {
                 String oneLine = "";
                 List<String> scheduleDescription = new List<string>();
 
-                DateTime begin = DateTime.Now;
                 // Same sentinel protocol as for group descriptions. The lines use the
                 // group;schedule;name;description layout of SCHEDDES.txt.
                 while(!oneLine.Equals("ENDOFFILE")){

@@ -232,7 +232,7 @@ namespace RalneNix
                     bool dateTimeReceived = false;
                     try
                     {
-                        DateTime dt = astrobox.GetDateTime();
+                        astrobox.GetDateTime();
                         dateTimeReceived = true;
                     }
                     catch { }

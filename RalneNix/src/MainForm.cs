@@ -973,7 +973,7 @@ namespace RalneNix
         {
             // The dialog edits alvotoSettings directly, so its result is not needed here.
             PreheatngSettingsForm psf = new PreheatngSettingsForm(alvotoSettings, language, applicationName);
-            DialogResult result = psf.ShowDialog();
+            psf.ShowDialog();
         }
 
         /// <summary>

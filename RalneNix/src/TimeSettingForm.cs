@@ -115,8 +115,7 @@ namespace RalneNix
                     // steps are skipped and only the failure message is shown.
                     useDSTCheckBox.Checked = usb.GetConfig().DST;
 
-                    DateTime dt = usb.GetDateTime();
-                    dateTimePicker.Value = dt;
+                    dateTimePicker.Value = usb.GetDateTime();
 
                     // Freezes the picker so the device time stays visible instead of being
                     // replaced on the next tick.
@@ -156,8 +155,7 @@ namespace RalneNix
             {
                 try
                 {
-                    DateTime dt = dateTimePicker.Value;
-                    usb.SetDateTime(dt);
+                    usb.SetDateTime(dateTimePicker.Value);
 
                     usb.SetDST(isUsedDST);
 
