@@ -12,7 +12,7 @@ using static RalneNix.Tests.Helpers;
 namespace RalneNix.Tests
 {
     /// <summary>
-    /// The jobs that talk to the controller, against the stand-in that the test command serves on
+    /// What talks to the controller, tested against the stand-in that the test command serves on
     /// /dev/ttyUSB0 (stubs/AstroboxDevice).
     /// </summary>
     public class DeviceTests

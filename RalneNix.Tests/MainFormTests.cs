@@ -10,7 +10,7 @@ using static RalneNix.Tests.Helpers;
 namespace RalneNix.Tests
 {
     /// <summary>
-    /// The jobs of the main window, through its own handlers.
+    /// What the main window does, through its own handlers.
     /// </summary>
     public class MainFormTests : IDisposable
     {
