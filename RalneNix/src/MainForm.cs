@@ -48,8 +48,9 @@ namespace RalneNix
             // appear in the tab control.
             mainTabControl.Controls.Clear();
 
-            // alvotoSettings must exist before line 55. Checking a language radio button fires its
-            // handler, which calls applyLanguage, and that reads alvotoSettings.ListOfGroups.
+            // alvotoSettings must exist before English is checked below. Checking a language radio
+            // button fires its handler, which calls applyLanguage, and that reads
+            // alvotoSettings.ListOfGroups.
             alvotoSettings = new ALVOTOSettings(language, applicationName, weekEventLabel, calendarEventLabel,
                                           saveSettingsButtonCustom, sendDataToAstroboxButtonCustom, false);
             
